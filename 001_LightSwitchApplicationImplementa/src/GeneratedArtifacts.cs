@@ -1,0 +1,288 @@
+namespace LightSwitchApplication.Implementation
+{
+	
+    #region Entities
+    
+    /// <summary>
+    /// No Outer Declarations Exist.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
+    [System.Diagnostics.DebuggerNonUserCode()]	
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/ApplicationData.Implementation")]
+    public sealed class Ведомость : System.ServiceModel.DomainServices.Client.Entity, global::LightSwitchApplication.Ведомость.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
+    {
+        private int _Id;
+        private global::System.DateTime _ДатаЭкзамена;
+        private int _Ведомость_ГруппыItem;
+        private global::System.ServiceModel.DomainServices.Client.EntityRef<global::LightSwitchApplication.Implementation.ГруппыItem> _ГруппыItem;
+        private int _Ведомость_Дисциплины;
+        private global::System.ServiceModel.DomainServices.Client.EntityRef<global::LightSwitchApplication.Implementation.Дисциплины> _Дисциплины;
+
+        public override object GetIdentity()
+        {
+            if (__host != null && __host.IsNewlyAdded)
+            {
+                return null;
+            }
+            return _Id;
+        }
+
+		/// <summary>
+		/// Gets or sets the Id property value.
+		/// </summary>
+        [global::System.ComponentModel.DataAnnotations.RoundtripOriginalAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.ComponentModel.DataAnnotations.KeyAttribute()]
+        [global::System.ComponentModel.DataAnnotations.EditableAttribute(false, AllowInitialValue=true)]
+        public int Id
+        {
+            get
+            {
+                return this._Id;
+            }
+            set
+            {
+                if (this._Id != value)
+                {
+                    this.ValidateProperty("Id", value);
+                    this._Id = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+
+		/// <summary>
+		/// Gets or sets the ДатаЭкзамена property value.
+		/// </summary>
+        [global::System.ComponentModel.DataAnnotations.RoundtripOriginalAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime ДатаЭкзамена
+        {
+            get
+            {
+                return this._ДатаЭкзамена;
+            }
+            set
+            {
+                if (this._ДатаЭкзамена != value)
+                {
+                    this.RaiseDataMemberChanging("ДатаЭкзамена");
+                    this.ValidateProperty("ДатаЭкзамена", value);
+                    this._ДатаЭкзамена = value;
+                    this.RaiseDataMemberChanged("ДатаЭкзамена");
+                }
+            }
+        }
+
+		/// <summary>
+		/// Gets or sets the Ведомость_ГруппыItem property value.
+		/// </summary>
+        [global::System.ComponentModel.DataAnnotations.RoundtripOriginalAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int Ведомость_ГруппыItem
+        {
+            get
+            {
+                return this._Ведомость_ГруппыItem;
+            }
+            set
+            {
+                if (this._Ведомость_ГруппыItem != value)
+                {
+                    this.RaiseDataMemberChanging("Ведомость_ГруппыItem");
+                    this.ValidateProperty("Ведомость_ГруппыItem", value);
+                    this._Ведомость_ГруппыItem = value;
+                    this.RaiseDataMemberChanged("Ведомость_ГруппыItem");
+                }
+            }
+        }
+
+		/// <summary>
+		/// Gets or sets the ГруппыItem property value.
+		/// </summary>
+        [global::System.ComponentModel.DataAnnotations.AssociationAttribute("Ведомость_ГруппыItem", "Ведомость_ГруппыItem", "Id", IsForeignKey=true)]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public global::LightSwitchApplication.Implementation.ГруппыItem ГруппыItem
+        {
+            get
+            {
+                if ((this._ГруппыItem == null))
+                {
+                    this._ГруппыItem = new System.ServiceModel.DomainServices.Client.EntityRef<global::LightSwitchApplication.Implementation.ГруппыItem>(this, "ГруппыItem", this.FilterГруппыItem);
+                }
+                return this._ГруппыItem.Entity;
+            }
+            set
+            {
+                global::LightSwitchApplication.Implementation.ГруппыItem p = this.ГруппыItem;
+                if ((p != value))
+                {
+                    this.ValidateProperty("ГруппыItem", value);
+                    if ((p != null))
+                    {
+                        this._ГруппыItem.Entity = null;
+                        p.Ведомости.Remove(this);
+                    }
+                    if ((value != null))
+                    {
+                        this.Ведомость_ГруппыItem = value.Id;
+                    }
+                    else
+                    {
+                        this.Ведомость_ГруппыItem = default(int);
+                    }
+                    this._ГруппыItem.Entity = value;
+                    if ((value != null))
+                    {
+                        value.Ведомости.Add(this);
+                    }
+                    this.RaisePropertyChanged("ГруппыItem");
+                }
+            }
+        }
+
+		/// <summary>
+		/// Determines whether the specified ГруппыItem is related to this Ведомость.
+		/// </summary>
+		/// <returns>
+		/// true if the input is related to this entity; otherwise, false.
+		/// </returns>
+		/// <param name="entity">The entity to check.</param>
+		private bool FilterГруппыItem(global::LightSwitchApplication.Implementation.ГруппыItem entity)
+        {
+            return object.Equals(entity.Id, this.Ведомость_ГруппыItem);
+        }
+
+		Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.Ведомость.DetailsClass.IImplementation.ГруппыItem
+		{
+			get
+			{
+				return this.ГруппыItem;
+			}
+			set
+			{
+				this.ГруппыItem = (global::LightSwitchApplication.Implementation.ГруппыItem)value;
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets the Ведомость_Дисциплины property value.
+		/// </summary>
+        [global::System.ComponentModel.DataAnnotations.RoundtripOriginalAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int Ведомость_Дисциплины
+        {
+            get
+            {
+                return this._Ведомость_Дисциплины;
+            }
+            set
+            {
+                if (this._Ведомость_Дисциплины != value)
+                {
+                    this.RaiseDataMemberChanging("Ведомость_Дисциплины");
+                    this.ValidateProperty("Ведомость_Дисциплины", value);
+                    this._Ведомость_Дисциплины = value;
+                    this.RaiseDataMemberChanged("Ведомость_Дисциплины");
+                }
+            }
+        }
+
+		/// <summary>
+		/// Gets or sets the Дисциплины property value.
+		/// </summary>
+        [global::System.ComponentModel.DataAnnotations.AssociationAttribute("Ведомость_Дисциплины", "Ведомость_Дисциплины", "Id", IsForeignKey=true)]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public global::LightSwitchApplication.Implementation.Дисциплины Дисциплины
+        {
+            get
+            {
+                if ((this._Дисциплины == null))
+                {
+                    this._Дисциплины = new System.ServiceModel.DomainServices.Client.EntityRef<global::LightSwitchApplication.Implementation.Дисциплины>(this, "Дисциплины", this.FilterДисциплины);
+                }
+                return this._Дисциплины.Entity;
+            }
+            set
+            {
+                global::LightSwitchApplication.Implementation.Дисциплины p = this.Дисциплины;
+                if ((p != value))
+                {
+                    this.ValidateProperty("Дисциплины", value);
+                    if ((p != null))
+                    {
+                        this._Дисциплины.Entity = null;
+                        p.Ведомости.Remove(this);
+                    }
+                    if ((value != null))
+                    {
+                        this.Ведомость_Дисциплины = value.Id;
+                    }
+                    else
+                    {
+                        this.Ведомость_Дисциплины = default(int);
+                    }
+                    this._Дисциплины.Entity = value;
+                    if ((value != null))
+                    {
+                        value.Ведомости.Add(this);
+                    }
+                    this.RaisePropertyChanged("Дисциплины");
+                }
+            }
+        }
+
+		/// <summary>
+		/// Determines whether the specified Дисциплины is related to this Ведомость.
+		/// </summary>
+		/// <returns>
+		/// true if the input is related to this entity; otherwise, false.
+		/// </returns>
+		/// <param name="entity">The entity to check.</param>
+		private bool FilterДисциплины(global::LightSwitchApplication.Implementation.Дисциплины entity)
+        {
+            return object.Equals(entity.Id, this.Ведомость_Дисциплины);
+        }
+
+		Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.Ведомость.DetailsClass.IImplementation.Дисциплины
+		{
+			get
+			{
+				return this.Дисциплины;
+			}
+			set
+			{
+				this.Дисциплины = (global::LightSwitchApplication.Implementation.Дисциплины)value;
+			}
+		}
+
+		private Microsoft.LightSwitch.Internal.IEntityImplementationHost __host;
+		Microsoft.LightSwitch.Internal.IEntityImplementationHost Microsoft.LightSwitch.Internal.IEntityImplementation.Host
+		{
+			get
+			{
+				return this.__host;
+			}
+		}
+		void global::Microsoft.LightSwitch.Internal.IEntityImplementation.Initialize(global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host)
+		{
+			this.__host = host;
+		}
+
+		/// <summary>
+		/// Notification method called before the change tracking events are raised. Property events are extended.
+		/// </summary>
+		/// <param name="e">The arguments for the event.</param>
+		protected override void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			base.OnPropertyChanged(e);
+			if ((this.__host != null))
+			{
+				this.__host.RaisePropertyChanged(e.PropertyName);
+			}
+		}
+    }
+
+    #endregion
+
+}
