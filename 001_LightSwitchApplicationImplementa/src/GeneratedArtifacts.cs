@@ -20,6 +20,8 @@ namespace LightSwitchApplication.Implementation
 
         public override object GetIdentity()
         {
+            // A newly added sheet returns no identity, so several unsaved sheets that all still
+            // hold Id 0 do not clash under one key.
             if (__host != null && __host.IsNewlyAdded)
             {
                 return null;
@@ -42,6 +44,8 @@ namespace LightSwitchApplication.Implementation
             }
             set
             {
+                // Assigning the same value does nothing, so no validation runs and no change is
+                // reported.
                 if (this._Id != value)
                 {
                     this.ValidateProperty("Id", value);
@@ -66,6 +70,9 @@ namespace LightSwitchApplication.Implementation
             {
                 if (this._ДатаЭкзамена != value)
                 {
+                    // The change is announced before validation and the write, so the previous
+                    // value can still be recorded as original. RoundtripOriginal sends that value
+                    // back on update.
                     this.RaiseDataMemberChanging("ДатаЭкзамена");
                     this.ValidateProperty("ДатаЭкзамена", value);
                     this._ДатаЭкзамена = value;
@@ -106,6 +113,8 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
+                // The reference is created lazily on first read and is then resolved through
+                // FilterГруппыItem against the current foreign key value.
                 if ((this._ГруппыItem == null))
                 {
                     this._ГруппыItem = new System.ServiceModel.DomainServices.Client.EntityRef<global::LightSwitchApplication.Implementation.ГруппыItem>(this, "ГруппыItem", this.FilterГруппыItem);
@@ -114,6 +123,10 @@ namespace LightSwitchApplication.Implementation
             }
             set
             {
+                // Setter order matters: detach from the old sheet collection first, then copy the key,
+                // then set the reference, then add to the new collection. This keeps both ends of the link
+                // consistent, and the collection Add/Remove calls return here with an equal value, so the
+                // inequality check stops the recursion.
                 global::LightSwitchApplication.Implementation.ГруппыItem p = this.ГруппыItem;
                 if ((p != value))
                 {
@@ -129,6 +142,8 @@ namespace LightSwitchApplication.Implementation
                     }
                     else
                     {
+                        // With no group, the foreign key becomes 0, so FilterГруппыItem matches only a
+                        // group whose Id is 0.
                         this.Ведомость_ГруппыItem = default(int);
                     }
                     this._ГруппыItem.Entity = value;
@@ -148,6 +163,10 @@ namespace LightSwitchApplication.Implementation
 		/// true if the input is related to this entity; otherwise, false.
 		/// </returns>
 		/// <param name="entity">The entity to check.</param>
+		/// <remarks>
+		/// A group is linked exactly when its Id equals Ведомость_ГруппыItem. Changing the key alone
+		/// therefore re-points the reference.
+		/// </remarks>
 		private bool FilterГруппыItem(global::LightSwitchApplication.Implementation.ГруппыItem entity)
         {
             return object.Equals(entity.Id, this.Ведомость_ГруппыItem);
@@ -161,6 +180,8 @@ namespace LightSwitchApplication.Implementation
 			}
 			set
 			{
+				// The cast throws if the host passes an implementation that is not a ГруппыItem. Null
+				// passes through and clears the link.
 				this.ГруппыItem = (global::LightSwitchApplication.Implementation.ГруппыItem)value;
 			}
 		}
@@ -205,6 +226,8 @@ namespace LightSwitchApplication.Implementation
             }
             set
             {
+                // Same ordering as the study-group link: unlink from the old subject, copy its Id into the
+                // foreign key, set the reference, then join the new subject's sheet collection.
                 global::LightSwitchApplication.Implementation.Дисциплины p = this.Дисциплины;
                 if ((p != value))
                 {
@@ -220,6 +243,8 @@ namespace LightSwitchApplication.Implementation
                     }
                     else
                     {
+                        // With no subject, the foreign key becomes 0, so FilterДисциплины matches only a
+                        // subject whose Id is 0.
                         this.Ведомость_Дисциплины = default(int);
                     }
                     this._Дисциплины.Entity = value;
@@ -239,6 +264,9 @@ namespace LightSwitchApplication.Implementation
 		/// true if the input is related to this entity; otherwise, false.
 		/// </returns>
 		/// <param name="entity">The entity to check.</param>
+		/// <remarks>
+		/// A subject is linked exactly when its Id equals Ведомость_Дисциплины.
+		/// </remarks>
 		private bool FilterДисциплины(global::LightSwitchApplication.Implementation.Дисциплины entity)
         {
             return object.Equals(entity.Id, this.Ведомость_Дисциплины);
@@ -252,6 +280,7 @@ namespace LightSwitchApplication.Implementation
 			}
 			set
 			{
+				// The cast throws for any implementation that is not a Дисциплины. Null clears the link.
 				this.Дисциплины = (global::LightSwitchApplication.Implementation.Дисциплины)value;
 			}
 		}
@@ -264,6 +293,10 @@ namespace LightSwitchApplication.Implementation
 				return this.__host;
 			}
 		}
+
+		/// <summary>
+		/// The host is what lets GetIdentity tell whether this sheet is newly added.
+		/// </summary>
 		void global::Microsoft.LightSwitch.Internal.IEntityImplementation.Initialize(global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host)
 		{
 			this.__host = host;
@@ -271,6 +304,8 @@ namespace LightSwitchApplication.Implementation
 
 		/// <summary>
 		/// Notification method called before the change tracking events are raised. Property events are extended.
+		/// Every change notification is also forwarded to the host, so bindings on the host see the
+		/// same property names. Before Initialize the host is null and only the base event fires.
 		/// </summary>
 		/// <param name="e">The arguments for the event.</param>
 		protected override void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs e)

@@ -1,8 +1,4 @@
 namespace LightSwitchUtilities.Common {
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using Microsoft.LightSwitch;
     
     public class LightSwitchUtilitiesModule {

@@ -9,11 +9,7 @@ namespace ApplicationData.Implementation {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using Microsoft.LightSwitch.Runtime.Server;
     using System.ServiceModel.DomainServices.Server;
-    using Microsoft.LightSwitch.Logging;
-    using Microsoft.LightSwitch.Server.Implementation;
-    using Microsoft.LightSwitch.Data;
     
     
     #region Entities

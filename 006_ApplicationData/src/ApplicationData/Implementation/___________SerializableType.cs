@@ -1,18 +1,14 @@
 namespace ApplicationData.Implementation
 {
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Model;
     using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Utilities;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using Microsoft.LightSwitch.Extensions;
     using Microsoft.LightSwitch.Internal;
-    using Microsoft.LightSwitch.Runtime;
     using System.Collections.Generic;
     using System.Data.Objects.DataClasses;
     using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 namespace LightSwitchApplication.Implementation {
-    using ApplicationData;
     using LightSwitchApplication;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Model;
@@ -9,12 +8,8 @@ namespace LightSwitchApplication.Implementation {
     using System.Diagnostics;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using Microsoft.LightSwitch.Runtime.Server;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.EntityFramework;
-    using Microsoft.LightSwitch.Logging;
-    using Microsoft.LightSwitch.Server.Implementation;
-    using Microsoft.LightSwitch.Data;
     
     
     #region Domain Service Definition

@@ -1,0 +1,1 @@
+namespace Microsoft.LightSwitch.Framework.Client { internal static class TemporaryPlaceholder {} }
