@@ -67,15 +67,18 @@ namespace IntrinsicData
         public static string GetEntityConnectionString(string connectionStringName, string metadata, string providerInvariantName)
         {
             EntitySchemaResources.Install();
-            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings[connectionStringName];
+            // Read from the file itself: under Mono the cached ConnectionStrings section loses
+            // entries once System.Data.Entity has been used in the domain.
+            ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            ConnectionStringSettings settings = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings[connectionStringName];
             if (settings == null || string.IsNullOrEmpty(settings.ConnectionString))
             {
                 throw new InvalidOperationException("The application's configuration has no connection string named '" + connectionStringName + "'.");
             }
-            string[] parts = (metadata ?? string.Empty).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
-            string[] conceptual = parts.Where(p => p.Trim().EndsWith(".csdl", StringComparison.OrdinalIgnoreCase)).ToArray();
+            string[] parts = (metadata ?? string.Empty).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToArray();
+            string[] conceptual = parts.Where(p => p.EndsWith(".csdl", StringComparison.OrdinalIgnoreCase)).ToArray();
             DbConnectionStringBuilder store = new DbConnectionStringBuilder();
-            store["Data Source"] = FullPath(DataSourceOf(settings.ConnectionString, connectionStringName));
+            store["Data Source"] = FullPath(DataSourceOf(settings.ConnectionString, "connection string '" + connectionStringName + "'"));
             EntityConnectionStringBuilder builder = new EntityConnectionStringBuilder();
             builder.Metadata = string.Join("|", conceptual.Length > 0 ? conceptual : parts);
             builder.Provider = providerInvariantName;
@@ -285,7 +288,7 @@ namespace IntrinsicData
             {
                 // e.g. a NOT NULL column left null, or deleting a row that other rows still reference.
                 throw new InvalidOperationException(
-                    "The " + operation + " of " + table.Name + (key == null ? string.Empty : " Id " + key) + " failed: " + e.Message, e);
+                    "The " + operation + " of " + table.Name + (key == null ? string.Empty : " Id " + key) + " failed: " + e.Message.Replace("\r", string.Empty).Replace("\n", " "), e);
             }
             if (rows != 1)
             {

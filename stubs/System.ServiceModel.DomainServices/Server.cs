@@ -87,7 +87,7 @@ namespace System.ServiceModel.DomainServices.Server
                 }
                 catch (System.Reflection.TargetInvocationException e)
                 {
-                    throw e.InnerException;
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 }
             }
             PersistChangeSet();
