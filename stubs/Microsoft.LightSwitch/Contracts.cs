@@ -80,6 +80,9 @@ namespace Microsoft.LightSwitch.Internal
     public interface IEntityImplementationHost
     {
         void RaisePropertyChanged(string propertyName);
+
+        /// <summary>True while the entity is added and not yet saved (it has no key yet).</summary>
+        bool IsNewlyAdded { get; }
     }
 
     /// <summary>How a data service reaches its data: the client's DomainContext, the server's ObjectContext.</summary>

@@ -95,6 +95,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     {
         object DataWorkspace { get; set; }
         IDataServiceImplementation Implementation { get; set; }
+        bool HasChanges { get; }
+        void SaveChanges();
     }
 
     /// <summary>What every entity's details share, whatever its type.</summary>
@@ -119,6 +121,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public void RaisePropertyChanged(string propertyName)
         {
             RaiseEntityPropertyChanged(propertyName);
+        }
+
+        public bool IsNewlyAdded
+        {
+            get { return State == EntityState.Added; }
         }
 
         internal abstract void RaiseEntityPropertyChanged(string propertyName);
@@ -524,6 +531,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal bool HasChanges
         {
             get { return sets.Values.Cast<IEntitySetInternal>().SelectMany(s => s.Entities).Any(d => d.State == EntityState.Added || d.State == EntityState.Modified || d.State == EntityState.Deleted); }
+        }
+
+        bool IDataServiceDetailsInternal.HasChanges
+        {
+            get { return HasChanges; }
         }
     }
 

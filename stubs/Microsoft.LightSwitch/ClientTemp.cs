@@ -1,1 +1,0 @@
-namespace Microsoft.LightSwitch.Framework.Client { internal static class TemporaryPlaceholder {} }
