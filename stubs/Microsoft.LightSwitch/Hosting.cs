@@ -34,6 +34,15 @@ namespace Microsoft.LightSwitch.Hosting
             return new Side(container, definition, application);
         }
 
+        /// <summary>Starts the client side from its assemblies; extension modules load through their loaders.</summary>
+        public static Side StartClient(params Assembly[] parts)
+        {
+            CompositionContainer container = Compose(parts);
+            IApplicationDefinition definition = LoadDefinition(container);
+            IModule application = container.GetExportedValue<Microsoft.LightSwitch.ClientGenerated.IClientApplicationFactory>().CreateApplication(definition);
+            return new Side(container, definition, application);
+        }
+
         internal static CompositionContainer Compose(Assembly[] parts)
         {
             CompositionContainer container = new CompositionContainer(new AggregateCatalog(parts.Select(a => new AssemblyCatalog(a))));
@@ -43,7 +52,9 @@ namespace Microsoft.LightSwitch.Hosting
 
         internal static IApplicationDefinition LoadDefinition(CompositionContainer container)
         {
-            return new ApplicationDefinition(container.GetExportedValue<IApplicationDefinitionLoaderService>().LoadModelFragments());
+            // The application's fragments, then those of each extension module.
+            return new ApplicationDefinition(container.GetExportedValue<IApplicationDefinitionLoaderService>().LoadModelFragments()
+                .Concat(container.GetExportedValues<Microsoft.LightSwitch.Presentation.IModuleDefinitionLoader>().SelectMany(m => m.LoadModelFragments())));
         }
     }
 }
