@@ -46,6 +46,11 @@ namespace Microsoft.LightSwitch
                 // nothing, as it would in the store's query.
                 return false;
             }
+            catch (ArgumentNullException)
+            {
+                // So does a comparison with a null value (Contains(null)): NULL matches no row.
+                return false;
+            }
         }
 
         private sealed class DerivedQuery<T> : IDataServiceQueryable<T> where T : class
