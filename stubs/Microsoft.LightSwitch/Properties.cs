@@ -23,6 +23,55 @@ namespace Microsoft.LightSwitch.Details.Framework
     {
     }
 
+    /// <summary>What a stored value's and a reference's entries share: read, write, rules, change hook.</summary>
+    public abstract class EntityValueEntry<TEntity, TDetails, TValue> : DetailsEntry, IEntityPropertyEntry
+        where TEntity : EntityObject<TEntity, TDetails>
+        where TDetails : EntityDetails<TEntity, TDetails>, new()
+    {
+        private readonly Func<TEntity, bool> computeIsReadOnly;
+        private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
+        private readonly Func<TDetails, TValue> getImplementationValue;
+        private readonly Action<TDetails, TValue> setImplementationValue;
+        private readonly Action<TEntity> onValueChanged;
+
+        internal EntityValueEntry(string name, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
+            : base(typeof(TDetails), name)
+        {
+            this.computeIsReadOnly = computeIsReadOnly;
+            this.validate = validate;
+            this.getImplementationValue = getImplementationValue;
+            this.setImplementationValue = setImplementationValue;
+            this.onValueChanged = onValueChanged;
+        }
+
+        internal TValue GetImplementationValue(TDetails details)
+        {
+            return getImplementationValue(details);
+        }
+
+        internal void SetImplementationValue(TDetails details, TValue value)
+        {
+            if (computeIsReadOnly(details.entity))
+                throw new InvalidOperationException(Name + " is read-only.");
+            setImplementationValue(details, value);
+        }
+
+        internal void OnValueChanged(TEntity entity)
+        {
+            onValueChanged(entity);
+        }
+
+        void IEntityPropertyEntry.Validate(object entity, EntityValidationResultsBuilder results)
+        {
+            validate((TEntity)entity, results);
+        }
+
+        object IEntityPropertyEntry.Read(EntityDetailsBase details)
+        {
+            return getImplementationValue((TDetails)details);
+        }
+    }
+
     /// <summary>A stored value of an entity, kept by its implementation.</summary>
     public sealed class EntityStorageProperty<TEntity, TDetails, TValue>
         where TEntity : EntityObject<TEntity, TDetails>
@@ -47,54 +96,16 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsEntry, IEntityPropertyEntry
+        public sealed class Entry : EntityValueEntry<TEntity, TDetails, TValue>
         {
-            private readonly Func<TEntity, bool> computeIsReadOnly;
-            private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
-            private readonly Func<TDetails, TValue> getImplementationValue;
-            private readonly Action<TDetails, TValue> setImplementationValue;
-            private readonly Action<TEntity> onValueChanged;
-
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
-                : base(typeof(TDetails), name)
+                : base(name, computeIsReadOnly, validate, getImplementationValue, setImplementationValue, onValueChanged)
             {
-                this.computeIsReadOnly = computeIsReadOnly;
-                this.validate = validate;
-                this.getImplementationValue = getImplementationValue;
-                this.setImplementationValue = setImplementationValue;
-                this.onValueChanged = onValueChanged;
-            }
-
-            internal TValue GetImplementationValue(TDetails details)
-            {
-                return getImplementationValue(details);
-            }
-
-            internal void SetImplementationValue(TDetails details, TValue value)
-            {
-                if (computeIsReadOnly(details.entity))
-                    throw new InvalidOperationException(Name + " is read-only.");
-                setImplementationValue(details, value);
-            }
-
-            internal void OnValueChanged(TEntity entity)
-            {
-                onValueChanged(entity);
             }
 
             internal override object CreateItem(object owner)
             {
                 return new EntityStorageProperty<TEntity, TDetails, TValue>((TDetails)owner, this);
-            }
-
-            void IEntityPropertyEntry.Validate(object entity, EntityValidationResultsBuilder results)
-            {
-                validate((TEntity)entity, results);
-            }
-
-            object IEntityPropertyEntry.Read(EntityDetailsBase details)
-            {
-                return getImplementationValue((TDetails)details);
             }
         }
     }
@@ -183,26 +194,14 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal TValue Value;
         }
 
-        public sealed class Entry : DetailsEntry, IEntityPropertyEntry
+        public sealed class Entry : EntityValueEntry<TEntity, TDetails, TValue>
         {
-            private readonly Func<TEntity, bool> computeIsReadOnly;
-            private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             private readonly Func<TDetails, IEntityImplementation> getCoreImplementationValue;
-            private readonly Func<TDetails, TValue> getImplementationValue;
-            private readonly Action<TDetails, TValue> setImplementationValue;
-            private readonly Action<TDetails> refresh;
-            private readonly Action<TEntity> onValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, IEntityImplementation> getCoreImplementationValue, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TDetails> refresh, Action<TEntity> onValueChanged)
-                : base(typeof(TDetails), name)
+                : base(name, computeIsReadOnly, validate, getImplementationValue, setImplementationValue, onValueChanged)
             {
-                this.computeIsReadOnly = computeIsReadOnly;
-                this.validate = validate;
                 this.getCoreImplementationValue = getCoreImplementationValue;
-                this.getImplementationValue = getImplementationValue;
-                this.setImplementationValue = setImplementationValue;
-                this.refresh = refresh;
-                this.onValueChanged = onValueChanged;
             }
 
             internal IEntityImplementation GetCoreImplementationValue(TDetails details)
@@ -210,36 +209,9 @@ namespace Microsoft.LightSwitch.Details.Framework
                 return getCoreImplementationValue(details);
             }
 
-            internal TValue GetImplementationValue(TDetails details)
-            {
-                return getImplementationValue(details);
-            }
-
-            internal void SetImplementationValue(TDetails details, TValue value)
-            {
-                if (computeIsReadOnly(details.entity))
-                    throw new InvalidOperationException(Name + " is read-only.");
-                setImplementationValue(details, value);
-            }
-
-            internal void OnValueChanged(TEntity entity)
-            {
-                onValueChanged(entity);
-            }
-
             internal override object CreateItem(object owner)
             {
                 return new EntityReferenceProperty<TEntity, TDetails, TValue>((TDetails)owner, this);
-            }
-
-            void IEntityPropertyEntry.Validate(object entity, EntityValidationResultsBuilder results)
-            {
-                validate((TEntity)entity, results);
-            }
-
-            object IEntityPropertyEntry.Read(EntityDetailsBase details)
-            {
-                return getImplementationValue((TDetails)details);
             }
         }
     }
