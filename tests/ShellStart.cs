@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 
+// One process has one signed-in user and one running application, as the shell has: tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace University.Tests
 {
     /// <summary>Starts the program as the shell does and types commands into it.</summary>

@@ -141,6 +141,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         private bool loaded;
         private bool stale;
         private bool loading;
+        private IDataServiceQueryable query;
 
         internal VisualCollection(ICollectionSource source)
         {
@@ -163,7 +164,10 @@ namespace Microsoft.LightSwitch.Framework.Client
             }
         }
 
-        /// <summary>Adds a new entity to its entity set in the screen's data workspace, as a row, and selects it.</summary>
+        /// <summary>
+        /// Adds a new entity to its entity set in the screen's data workspace, as a row, and selects it;
+        /// rows read through an entity's navigation get that entity as their reference.
+        /// </summary>
         public T AddNew()
         {
             EnsureLoaded();
@@ -172,6 +176,8 @@ namespace Microsoft.LightSwitch.Framework.Client
             try
             {
                 item = (T)set.GetType().GetMethod("AddNew").Invoke(set, null);
+                if (query is Microsoft.LightSwitch.Details.Framework.INavigationQuery)
+                    ((Microsoft.LightSwitch.Details.Framework.INavigationQuery)query).Add(item);
             }
             catch (TargetInvocationException e)
             {
@@ -249,7 +255,8 @@ namespace Microsoft.LightSwitch.Framework.Client
                 LoadError = null;
                 try
                 {
-                    IDataServiceQueryable query = source.CreateQuery();
+                    query = null;
+                    query = source.CreateQuery();
                     result = query == null ? new List<T>() : query.Execute().Cast<T>().Where(IsLive).Distinct().ToList();
                 }
                 catch (Exception e)

@@ -285,7 +285,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             }
         }
 
-        private sealed class NavigationQuery : IDataServiceQueryable<TValue>
+        private sealed class NavigationQuery : IDataServiceQueryable<TValue>, INavigationQuery
         {
             private readonly Entry entry;
             private readonly TDetails details;
@@ -302,7 +302,20 @@ namespace Microsoft.LightSwitch.Details.Framework
                     ((IDataServiceDetailsInternalSets)details.EntitySet.Details.DataService.Details).EntitySet<TValue>().Execute();
                 return entry.GetReferencedEntities(details);
             }
+
+            /// <summary>Adds the entity to the owner's collection, whose association sets its reference to the owner.</summary>
+            public void Add(object entity)
+            {
+                object collection = entry.GetEntityCollection(details);
+                collection.GetType().GetMethod("Add").Invoke(collection, new object[] { EntityDetailsBase.Of(entity).Implementation });
+            }
         }
+    }
+
+    /// <summary>A query that reads one entity's one-to-many navigation.</summary>
+    internal interface INavigationQuery
+    {
+        void Add(object entity);
     }
 
     /// <summary>An entity set of a data service.</summary>
