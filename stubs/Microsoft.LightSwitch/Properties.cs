@@ -77,19 +77,8 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private EntityStorageProperty(TDetails details, Entry entry)
+        private EntityStorageProperty()
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public TValue Value
-        {
-            get { return EntityDetails<TEntity, TDetails>.GetValue(details.entity, entry); }
-            set { EntityDetails<TEntity, TDetails>.SetValue(details.entity, entry, value); }
         }
 
         public struct Data
@@ -105,7 +94,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object CreateItem(object owner)
             {
-                return new EntityStorageProperty<TEntity, TDetails, TValue>((TDetails)owner, this);
+                return new EntityStorageProperty<TEntity, TDetails, TValue>();
             }
         }
     }
@@ -173,19 +162,8 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TDetails : EntityDetails<TEntity, TDetails>, new()
         where TValue : class
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private EntityReferenceProperty(TDetails details, Entry entry)
+        private EntityReferenceProperty()
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public TValue Value
-        {
-            get { return EntityDetails<TEntity, TDetails>.GetValue(details.entity, entry); }
-            set { EntityDetails<TEntity, TDetails>.SetValue(details.entity, entry, value); }
         }
 
         public struct Data
@@ -211,7 +189,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object CreateItem(object owner)
             {
-                return new EntityReferenceProperty<TEntity, TDetails, TValue>((TDetails)owner, this);
+                return new EntityReferenceProperty<TEntity, TDetails, TValue>();
             }
         }
     }
@@ -324,18 +302,8 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TDetails : DataServiceDetails<TDataService, TDetails>, new()
         where TEntity : class
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private DataServiceEntitySetProperty(TDetails details, Entry entry)
+        private DataServiceEntitySetProperty()
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public EntitySet<TEntity> Value
-        {
-            get { return details.Set(entry); }
         }
 
         public struct Data
@@ -351,7 +319,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object CreateItem(object owner)
             {
-                return new DataServiceEntitySetProperty<TDataService, TDetails, TEntity>((TDetails)owner, this);
+                return new DataServiceEntitySetProperty<TDataService, TDetails, TEntity>();
             }
         }
     }
