@@ -59,11 +59,6 @@ namespace Microsoft.LightSwitch.Security
 
         internal string Name { get; private set; }
 
-        internal IList<string> Granted
-        {
-            get { return granted.AsReadOnly(); }
-        }
-
         internal static User Current
         {
             get { return current; }

@@ -37,11 +37,6 @@ namespace Microsoft.LightSwitch.Framework.Base
                 handler(this, new PropertyChangedEventArgs(name));
         }
 
-        public void Delete()
-        {
-            details.Delete();
-        }
-
         public override string ToString()
         {
             return details == null ? base.ToString() : details.Summary();
@@ -75,11 +70,6 @@ namespace Microsoft.LightSwitch.Framework.Base
         IDataServiceDetails IDataService.Details
         {
             get { return Details; }
-        }
-
-        public void SaveChanges()
-        {
-            Details.SaveChanges();
         }
     }
 
@@ -119,10 +109,7 @@ namespace Microsoft.LightSwitch.Framework.Base
     {
         public ModuleFactoryAttribute(string moduleName)
         {
-            ModuleName = moduleName;
         }
-
-        public string ModuleName { get; private set; }
     }
 
     /// <summary>The parts that MEF composed on each side: data service factories and type mappings.</summary>

@@ -77,9 +77,6 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
     {
         public ModuleDefinitionLoaderAttribute(string moduleName)
         {
-            ModuleName = moduleName;
         }
-
-        public string ModuleName { get; private set; }
     }
 }

@@ -220,14 +220,12 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : DetailsEntry, IEntityPropertyEntry, ICollectionEntry
         {
-            private readonly DetailsStub<TDetails, Data> stub;
             private readonly Func<TDetails, IEnumerable<TValue>> getReferencedEntities;
             private readonly Func<TDetails, IEnumerable> getEntityCollection;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IEnumerable<TValue>> getReferencedEntities, Func<TDetails, IEnumerable> getEntityCollection)
                 : base(typeof(TDetails), name)
             {
-                this.stub = stub;
                 this.getReferencedEntities = getReferencedEntities;
                 this.getEntityCollection = getEntityCollection;
             }
