@@ -11,7 +11,7 @@ namespace University.Tests
     public class ExportTests
     {
         [Fact]
-        public void GradeSheetHasTheGroupsStudentsFromB6AndTheSheetFromB2()
+        public void GradeSheetHasTheGroupsStudentsFromB6AndOnlyTheSelectedSheetFromB2()
         {
             // K:\Users\Пользователь\Documents\Ведомость.xlsx under the tests' drives root (tests/App.config).
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-drives", "K", "Users", "Пользователь", "Documents", "Ведомость.xlsx");
@@ -26,11 +26,10 @@ namespace University.Tests
             string teacher = SeededRows.Add(session, "РедакторПреподавателей", "Преподаватели", "ФамилияПреподавателя Орлов", "ИмяПреподавателя Игорь", "ОтчествоПреподавателя Ильич", "ФакультетыItem " + faculty);
             string discipline = ShellStart.Unique("Физика");
             string disciplineId = SeededRows.Add(session, "РедакторДисциплин", "Дисциплины", "НазваниеДисциплины " + discipline, "ГруппыItem " + groupId, "Преподаватели " + teacher);
-            // The command exports every sheet from B2: the test's sheet is to be the only one.
-            string sheets = session.Run("open СозданиеВедомости");
-            string[] old = SeededRows.Rows(sheets, "Ведомости").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Substring(" * Id=".Length).Split(';')[0]).ToArray();
-            Assert.DoesNotContain("error:", session.Run(old.SelectMany(id => new[] { "select Ведомости " + id, "delete Ведомости" }).Concat(new[] { "save" }).ToArray()));
-            string sheetId = SeededRows.Add(session, "СозданиеВедомости", "Ведомости", "ДатаЭкзамена 2025-06-20", "ГруппыItem " + groupId, "Дисциплины " + disciplineId);
+            string saved = session.Run("open СозданиеВедомости", "add Ведомости", "field Ведомости ДатаЭкзамена 2025-06-20", "field Ведомости ГруппыItem " + groupId, "field Ведомости Дисциплины " + disciplineId, "save");
+            string sheetId = SeededRows.IdOf(saved.Substring(saved.LastIndexOf("saved")), "#" + groupId + " " + group);
+            // Another sheet stays out of the workbook.
+            SeededRows.Add(session, "СозданиеВедомости", "Ведомости", "ДатаЭкзамена 2025-06-21", "ГруппыItem " + groupId, "Дисциплины " + disciplineId);
 
             Assert.EndsWith("done\n", session.Run("open СозданиеВедомости", "select Ведомости " + sheetId, "run ОткрытьВедомость").Replace("\r", ""));
 
@@ -43,6 +42,7 @@ namespace University.Tests
                     Assert.Equal(students[i], new[] { "B", "C", "D" }.Select(column => text(column + (6 + i))));
                 string date = new DateTime(2025, 6, 20).ToOADate().ToString(CultureInfo.InvariantCulture);
                 Assert.Equal(new[] { sheetId, date, group, discipline }, new[] { "B2", "C2", "D2", "E2" }.Select(text));
+                Assert.DoesNotContain(cells, c => c.CellReference.Value.EndsWith("3"));
             }
         }
     }

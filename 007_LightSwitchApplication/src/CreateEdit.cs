@@ -21,7 +21,7 @@ namespace LightSwitchApplication
             app.ActiveWorkBook.Save();
             app.quit();
             app.DisplayAlerts = 1;
-            OfficeIntegration.Excel.Export(Ведомости, @"K:\Users\Пользователь\Documents\Ведомость.xlsx", "Лист1", "b2");
+            OfficeIntegration.Excel.Export(new Ведомость[] { Ведомости.SelectedItem }, @"K:\Users\Пользователь\Documents\Ведомость.xlsx", "Лист1", "b2");
             app = null;
 
         }
