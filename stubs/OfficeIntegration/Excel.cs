@@ -1,5 +1,6 @@
 // Stand-in for the OfficeIntegration extension's Excel class (the Excel export pack) and for Excel
-// itself, which these machines lack. Only the members that 007/src/СозданиеВедомости.cs calls.
+// itself, which these machines lack. Only the members that the client's СозданиеВедомости.cs
+// calls.
 // Export writes the rows into the worksheet of an .xlsx workbook through the Open XML SDK
 // (DocumentFormat.OpenXml) and saves it, as there is no Excel window to show it in. GetExcel gives
 // the Excel application the exports used, which the code drives as a dynamic object
