@@ -29,8 +29,8 @@ namespace LightSwitchApplication
             private static bool __ДобавлениеОценок_InvokeSavingEvent(ДобавлениеОценок s)
             {
                 // Returning false leaves the save to proceed the default way.
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
 
             private static void __ДобавлениеОценок_InvokeSavedEvent(ДобавлениеОценок s)
@@ -40,8 +40,8 @@ namespace LightSwitchApplication
             private static bool __ДобавлениеОценок_InvokeClosingEvent(ДобавлениеОценок s)
             {
                 // Returning false leaves closing to the default behaviour.
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
 
             private static void __ДобавлениеОценок_InvokeCreated(ДобавлениеОценок s)
@@ -56,8 +56,8 @@ namespace LightSwitchApplication
             {
                 // Returning false reports the save error as not handled, so the framework deals
                 // with it.
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -109,8 +109,8 @@ namespace LightSwitchApplication
 
       private static bool __ОценкиЗаДату_InvokeSavingEvent(ОценкиЗаДату s)
       {
-        bool __result = false;
-        return __result;
+        bool result = false;
+        return result;
       }
 
       private static void __ОценкиЗаДату_InvokeSavedEvent(ОценкиЗаДату s)
@@ -119,8 +119,8 @@ namespace LightSwitchApplication
 
       private static bool __ОценкиЗаДату_InvokeClosingEvent(ОценкиЗаДату s)
       {
-        bool __result = false;
-        return __result;
+        bool result = false;
+        return result;
       }
 
       private static void __ОценкиЗаДату_InvokeCreated(ОценкиЗаДату s)
@@ -133,8 +133,8 @@ namespace LightSwitchApplication
 
       private static bool __ОценкиЗаДату_InvokeSaveErrorEvent(ОценкиЗаДату s, System.Exception ex)
       {
-        bool __result = false;
-        return __result;
+        bool result = false;
+        return result;
       }
 
       /// <summary>
@@ -246,9 +246,9 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::LightSwitchApplication.ОценкиЗаСеместр>.Entry ОценкиЗаСеместр = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::LightSwitchApplication.ОценкиЗаСеместр>.Entry("ОценкиЗаСеместр", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<ОценкиЗаДату.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::LightSwitchApplication.ОценкиЗаСеместр>.Data>(_ОценкиЗаСеместр_Stub), new System.Action<ОценкиЗаДату, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder>(_ОценкиЗаСеместр_Validate), new System.Func<DetailsClass, object[], Microsoft.LightSwitch.IDataServiceQueryable>(_ОценкиЗаСеместр_CreateQuery), new System.Action<ОценкиЗаДату>(_ОценкиЗаСеместр_SelectionChanged), new System.Action<ОценкиЗаДату, System.Collections.Specialized.NotifyCollectionChangedEventArgs>(_ОценкиЗаСеместр_OnCollectionChanged), new System.Action<ОценкиЗаДату, bool>(_ОценкиЗаСеместр_OnLoaded));
 
-        private static void _ОценкиЗаСеместр_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<ОценкиЗаДату.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::LightSwitchApplication.ОценкиЗаСеместр>.Data> __callback, ОценкиЗаДату.DetailsClass __handler, object __screen)
+        private static void _ОценкиЗаСеместр_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<ОценкиЗаДату.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::LightSwitchApplication.ОценкиЗаСеместр>.Data> callback, ОценкиЗаДату.DetailsClass details, object state)
         {
-          __callback.Invoke(__handler, ref __handler._ОценкиЗаСеместр, __screen);
+          callback.Invoke(details, ref details._ОценкиЗаСеместр, state);
         }
 
         private static void _ОценкиЗаСеместр_Validate(ОценкиЗаДату s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder results)
@@ -274,9 +274,9 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::System.Nullable<global::System.DateTime>>.Entry ДатаЭкзамена = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::System.Nullable<global::System.DateTime>>.Entry("ДатаЭкзамена", false, new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<ОценкиЗаДату.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::System.Nullable<global::System.DateTime>>.Data>(_ДатаЭкзамена_Stub), new System.Action<ОценкиЗаДату, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder>(_ДатаЭкзамена_Validate), new System.Action<ОценкиЗаДату>(_ДатаЭкзамена_OnValueChanged));
 
-        private static void _ДатаЭкзамена_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<ОценкиЗаДату.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> __callback, ОценкиЗаДату.DetailsClass __handler, object __screen)
+        private static void _ДатаЭкзамена_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<ОценкиЗаДату.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ОценкиЗаДату, ОценкиЗаДату.DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> callback, ОценкиЗаДату.DetailsClass details, object state)
         {
-          __callback.Invoke(__handler, ref __handler._ДатаЭкзамена, __screen);
+          callback.Invoke(details, ref details._ДатаЭкзамена, state);
         }
 
         private static void _ДатаЭкзамена_Validate(ОценкиЗаДату s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder results)

@@ -21,7 +21,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __ПоискПреподавателяEntry = new Entry(new Action<ПоискПреподавателя, List<IDataService>>(__ПоискПреподавателя_InvokeInitializeDataWorkspace), new Func<ПоискПреподавателя, bool>(__ПоискПреподавателя_InvokeSavingEvent), new Action<ПоискПреподавателя>(__ПоискПреподавателя_InvokeSavedEvent), new Func<ПоискПреподавателя, bool>(__ПоискПреподавателя_InvokeClosingEvent), new Action<ПоискПреподавателя>(__ПоискПреподавателя_InvokeCreated), new Action<ПоискПреподавателя>(__ПоискПреподавателя_InvokeActivated), new Func<ПоискПреподавателя, Exception, bool>(__ПоискПреподавателя_InvokeSaveErrorEvent));
-                var ПреподавателиParms16 = PropertySetProperties.Преподаватели;
+                var propertiesEntry = PropertySetProperties.Преподаватели;
             }
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -127,14 +127,14 @@ namespace LightSwitchApplication.Implementation
                 // then set the reference, then add to the new collection. This keeps both ends of the link
                 // consistent, and the collection Add/Remove calls return here with an equal value, so the
                 // inequality check stops the recursion.
-                global::LightSwitchApplication.Implementation.ГруппыItem p = this.ГруппыItem;
-                if ((p != value))
+                global::LightSwitchApplication.Implementation.ГруппыItem previous = this.ГруппыItem;
+                if ((previous != value))
                 {
                     this.ValidateProperty("ГруппыItem", value);
-                    if ((p != null))
+                    if ((previous != null))
                     {
                         this._ГруппыItem.Entity = null;
-                        p.Ведомости.Remove(this);
+                        previous.Ведомости.Remove(this);
                     }
                     if ((value != null))
                     {
@@ -228,14 +228,14 @@ namespace LightSwitchApplication.Implementation
             {
                 // Same ordering as the study-group link: unlink from the old subject, copy its Id into the
                 // foreign key, set the reference, then join the new subject's sheet collection.
-                global::LightSwitchApplication.Implementation.Дисциплины p = this.Дисциплины;
-                if ((p != value))
+                global::LightSwitchApplication.Implementation.Дисциплины previous = this.Дисциплины;
+                if ((previous != value))
                 {
                     this.ValidateProperty("Дисциплины", value);
-                    if ((p != null))
+                    if ((previous != null))
                     {
                         this._Дисциплины.Entity = null;
-                        p.Ведомости.Remove(this);
+                        previous.Ведомости.Remove(this);
                     }
                     if ((value != null))
                     {

@@ -276,8 +276,8 @@ namespace LightSwitchApplication
 
             private static bool __Преподаватели_AllowSaveWithErrors(global::LightSwitchApplication.Преподаватели e)
             {
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
 
             #endregion
@@ -411,9 +411,9 @@ namespace LightSwitchApplication
                 #region Property Callbacks
                 [DebuggerNonUserCode]
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, int>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object clientState)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, int>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object state)
                 {
-                    callback(details, ref details._Id, clientState);
+                    callback(details, ref details._Id, state);
 
                 }
                 [DebuggerNonUserCode]
@@ -450,9 +450,9 @@ namespace LightSwitchApplication
                 }
                 [DebuggerNonUserCode]
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-                private static void _ФамилияПреподавателя_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object clientState)
+                private static void _ФамилияПреподавателя_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ФамилияПреподавателя, clientState);
+                    callback(details, ref details._ФамилияПреподавателя, state);
 
                 }
                 [DebuggerNonUserCode]
@@ -489,9 +489,9 @@ namespace LightSwitchApplication
                 }
                 [DebuggerNonUserCode]
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-                private static void _ИмяПреподавателя_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object clientState)
+                private static void _ИмяПреподавателя_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ИмяПреподавателя, clientState);
+                    callback(details, ref details._ИмяПреподавателя, state);
 
                 }
                 [DebuggerNonUserCode]
@@ -528,9 +528,9 @@ namespace LightSwitchApplication
                 }
                 [DebuggerNonUserCode]
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-                private static void _ОтчествоПреподавателя_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object clientState)
+                private static void _ОтчествоПреподавателя_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Преподаватели, Преподаватели.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ОтчествоПреподавателя, clientState);
+                    callback(details, ref details._ОтчествоПреподавателя, state);
 
                 }
                 [DebuggerNonUserCode]
@@ -567,9 +567,9 @@ namespace LightSwitchApplication
                 }
                 [DebuggerNonUserCode]
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-                private static void _ФакультетыItem_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Преподаватели, Преподаватели.DetailsClass, ФакультетыItem>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object clientState)
+                private static void _ФакультетыItem_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Преподаватели, Преподаватели.DetailsClass, ФакультетыItem>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ФакультетыItem, clientState);
+                    callback(details, ref details._ФакультетыItem, state);
 
                 }
                 [DebuggerNonUserCode]
@@ -618,9 +618,9 @@ namespace LightSwitchApplication
                 }
                 [DebuggerNonUserCode]
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-                private static void _ДисциплиныCollection_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Преподаватели, Преподаватели.DetailsClass, Дисциплины>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object clientState)
+                private static void _ДисциплиныCollection_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Преподаватели.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Преподаватели, Преподаватели.DetailsClass, Дисциплины>.Data> callback, global::LightSwitchApplication.Преподаватели.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ДисциплиныCollection, clientState);
+                    callback(details, ref details._ДисциплиныCollection, state);
 
                 }
                 [DebuggerNonUserCode]

@@ -36,13 +36,13 @@ namespace ApplicationData.Implementation {
         /// <param name="отчествоСтудента">Initial value of the ОтчествоСтудента property.</param>
         /// <param name="группыItem_СтудентыItem">Initial value of the ГруппыItem_СтудентыItem property.</param>
         public static СтудентыItem CreateСтудентыItem(int id, string фамилияСтудента, string имяСтудента, string отчествоСтудента, int группыItem_СтудентыItem) {
-            СтудентыItem СтудентыItem = new СтудентыItem();
-            СтудентыItem.Id = id;
-            СтудентыItem.ФамилияСтудента = фамилияСтудента;
-            СтудентыItem.ИмяСтудента = имяСтудента;
-            СтудентыItem.ОтчествоСтудента = отчествоСтудента;
-            СтудентыItem.ГруппыItem_СтудентыItem = группыItem_СтудентыItem;
-            return СтудентыItem;
+            СтудентыItem студентыItem = new СтудентыItem();
+            студентыItem.Id = id;
+            студентыItem.ФамилияСтудента = фамилияСтудента;
+            студентыItem.ИмяСтудента = имяСтудента;
+            студентыItem.ОтчествоСтудента = отчествоСтудента;
+            студентыItem.ГруппыItem_СтудентыItem = группыItem_СтудентыItem;
+            return студентыItem;
         }
 
         #endregion
@@ -268,10 +268,10 @@ namespace ApplicationData.Implementation {
         /// <param name="id">Initial value of the Id property.</param>
         /// <param name="названиеФакультета">Initial value of the НазваниеФакультета property.</param>
         public static ФакультетыItem CreateФакультетыItem(int id, string названиеФакультета) {
-            ФакультетыItem ФакультетыItem = new ФакультетыItem();
-            ФакультетыItem.Id = id;
-            ФакультетыItem.НазваниеФакультета = названиеФакультета;
-            return ФакультетыItem;
+            ФакультетыItem факультетыItem = new ФакультетыItem();
+            факультетыItem.Id = id;
+            факультетыItem.НазваниеФакультета = названиеФакультета;
+            return факультетыItem;
         }
 
         #endregion
