@@ -96,12 +96,6 @@ namespace LightSwitchApplication
                 // list holds only that faculty's groups and is rebuilt whenever the faculty
                 // selection changes.
                 global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.ГруппыItem> _loader = (global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.ГруппыItem>)((global::Microsoft.LightSwitch.Details.ILoadableProperty)this.Screen.Факультеты.SelectedItem.Details.Properties.Группы).Loader;
-                // A null loader means the navigation property has no query behind it; returning
-                // null leaves the list empty rather than failing the cast chain further on.
-                if (_loader == null)
-                {
-                    return null;
-                }
                 return _loader;
             }
 
@@ -201,7 +195,7 @@ namespace LightSwitchApplication
 
             public new PropertySet Properties
             {
-                get { return (PropertySet)base.Properties; }
+                get { return base.Properties; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -388,7 +382,7 @@ namespace LightSwitchApplication
 
             public new CommandSet Commands
             {
-                get { return (CommandSet)base.Commands; }
+                get { return base.Commands; }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -407,7 +401,7 @@ namespace LightSwitchApplication
 
             public new MethodSet Methods
             {
-                get { return (MethodSet)base.Methods; }
+                get { return base.Methods; }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

@@ -148,7 +148,7 @@ namespace LightSwitchApplication
 
             private IDataServiceQueryable ОценкиЗаСеместрQuery(string НазваниеГруппы)
             {
-                IDataServiceQueryable<ОценкиЗаСеместр> query = (IDataServiceQueryable<ОценкиЗаСеместр>)base.Screen.DataWorkspace.ApplicationData.ОценкиЗаСеместр;
+                IDataServiceQueryable<ОценкиЗаСеместр> query = base.Screen.DataWorkspace.ApplicationData.ОценкиЗаСеместр;
                 query = DataServiceQueryable.Where(query, о => о.СтудентыItem.Группы.НазваниеГруппы.CompareTo(НазваниеГруппы) == 0);
                 query = DataServiceQueryable.Include(query, "СтудентыItem");
                 return DataServiceQueryable.Include(query, "Дисциплины");

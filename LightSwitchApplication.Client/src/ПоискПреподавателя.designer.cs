@@ -91,7 +91,7 @@ namespace LightSwitchApplication
 
             private IDataServiceQueryable ПреподавателиQuery(System.String ФамилияПреподавателя)
             {
-                var queryExpression = DataServiceQueryable.Where(Screen.DataWorkspace.ApplicationData.Преподаватели, п => п.ФамилияПреподавателя.Contains((System.String)ФамилияПреподавателя));
+                var queryExpression = DataServiceQueryable.Where(Screen.DataWorkspace.ApplicationData.Преподаватели, п => п.ФамилияПреподавателя.Contains(ФамилияПреподавателя));
                 queryExpression = DataServiceQueryable.Include(queryExpression, "ФакультетыItem");
                 return queryExpression;
             }
@@ -131,7 +131,7 @@ namespace LightSwitchApplication
             {
                 private static void _Преподаватели_Stub(DetailsCallback<ПоискПреподавателя.DetailsClass, ScreenCollectionProperty<ПоискПреподавателя, ПоискПреподавателя.DetailsClass, Преподаватели>.Data> c, ПоискПреподавателя.DetailsClass d, object sf)
                 {
-                    c(d, ref ((DetailsClass)d)._Преподаватели, sf);
+                    c(d, ref d._Преподаватели, sf);
                 }
 
                 private static void _Преподаватели_Validate(ПоискПреподавателя s, ScreenValidationResultsBuilder r)
@@ -140,7 +140,7 @@ namespace LightSwitchApplication
 
                 private static IDataServiceQueryable _Преподаватели_CreateQuery(ПоискПреподавателя.DetailsClass d, object[] args)
                 {
-                    return ((DetailsClass)d).ПреподавателиQuery((System.String)args[0]);
+                    return d.ПреподавателиQuery((System.String)args[0]);
                 }
 
                 private static void _Преподаватели_SelectionChanged(ПоискПреподавателя s)
@@ -157,7 +157,7 @@ namespace LightSwitchApplication
 
                 private static void _ФамилияПреподавателя_Stub(DetailsCallback<ПоискПреподавателя.DetailsClass, ScreenLocalProperty<ПоискПреподавателя, ПоискПреподавателя.DetailsClass, System.String>.Data> c, ПоискПреподавателя.DetailsClass d, object sf)
                 {
-                    c(d, ref ((DetailsClass)d)._ФамилияПреподавателя, sf);
+                    c(d, ref d._ФамилияПреподавателя, sf);
                 }
 
                 private static void _ФамилияПреподавателя_Validate(ПоискПреподавателя s, ScreenValidationResultsBuilder r)

@@ -166,15 +166,14 @@ namespace LightSwitchApplication
             private IDataServiceQueryable ВедомостиQuery()
             {
                 return DataServiceQueryable.Include<Ведомость>(
-                    DataServiceQueryable.Include<Ведомость>((IDataServiceQueryable<Ведомость>)base.Screen.DataWorkspace.ApplicationData.Ведомости, "ГруппыItem"),
+                    DataServiceQueryable.Include<Ведомость>(base.Screen.DataWorkspace.ApplicationData.Ведомости, "ГруппыItem"),
                     "Дисциплины");
             }
 
             private IDataServiceQueryable СтудентыQuery(int? ГруппаId)
             {
-                EntitySet<СтудентыItem> студенты = base.Screen.DataWorkspace.ApplicationData.Студенты;
                 return DataServiceQueryable.Include<СтудентыItem>(
-                    DataServiceQueryable.Where<СтудентыItem>((IDataServiceQueryable<СтудентыItem>)студенты, с => ГруппаId.HasValue && с.Группы.Id == ГруппаId),
+                    DataServiceQueryable.Where<СтудентыItem>(base.Screen.DataWorkspace.ApplicationData.Студенты, с => ГруппаId.HasValue && с.Группы.Id == ГруппаId),
                     "Группы");
             }
 

@@ -230,7 +230,7 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                return (System.Collections.IEnumerable) this.ДисциплиныCollection;
+                return this.ДисциплиныCollection;
             }
         }
         
@@ -270,7 +270,7 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                return (System.Collections.IEnumerable) this.Ведомости;
+                return this.Ведомости;
             }
         }
 

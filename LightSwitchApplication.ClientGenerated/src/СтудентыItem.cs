@@ -254,7 +254,7 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                return (System.Collections.IEnumerable) this.ОценкиЗаСеместрCollection;
+                return this.ОценкиЗаСеместрCollection;
             }
         }
 

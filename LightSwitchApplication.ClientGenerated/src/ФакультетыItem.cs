@@ -147,7 +147,7 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                return (System.Collections.IEnumerable) this.ПреподавателиCollection;
+                return this.ПреподавателиCollection;
             }
         }
         Microsoft.LightSwitch.Internal.IEntityImplementationHost Microsoft.LightSwitch.Internal.IEntityImplementation.Host

@@ -8,8 +8,7 @@ namespace LightSwitchApplication
         {
             // Age is the calendar-year difference only and ignores month and day. Someone born in
             // 2000 gets 24 for every day of 2024, including days before the birthday.
-            global::System.Nullable<int> birthYear = ГодРождения;
-            if (birthYear.HasValue)
+            if (ГодРождения.HasValue)
             {
                 // DateTime.Now is the local clock of the machine running this code. Near New Year,
                 // two machines in different time zones can therefore report ages one year apart.

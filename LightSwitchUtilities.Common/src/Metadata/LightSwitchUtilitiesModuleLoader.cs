@@ -18,10 +18,7 @@ namespace LightSwitchUtilities.Common.Metadata {
                 "LightSwitchUtilitiesModule.lsml",
                 "LightSwitchUtilitiesPresentation.lsml"};
         
-        /// <summary>
-        /// Declared as object because it only feeds string.Format.
-        /// </summary>
-        private static object ResourceNamespace = typeof(LightSwitchUtilitiesModule).Namespace;
+        private static string ResourceNamespace = typeof(LightSwitchUtilitiesModule).Namespace;
         
         private static string ResourcePathFormat = "{0}.{1}";
         

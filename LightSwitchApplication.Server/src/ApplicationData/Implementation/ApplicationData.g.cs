@@ -431,12 +431,11 @@ namespace ApplicationData.Implementation {
         /// <param name="propertyName">Name of the property.</param>
         protected override void OnPropertyChanged(string propertyName)
         {
-            // Ensure that any access to a property goes through the entity host
+            // Forward the entity's PropertyChanged event to the host
             base.OnPropertyChanged(propertyName);
-            global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (host != null)
+            if (this.__host != null)
             {
-                host.RaisePropertyChanged(propertyName);
+                this.__host.RaisePropertyChanged(propertyName);
             }
         }
         internal class Metadata {
@@ -683,12 +682,11 @@ namespace ApplicationData.Implementation {
         /// <param name="propertyName">Name of the property.</param>
         protected override void OnPropertyChanged(string propertyName)
         {
-            // Ensure that any access to a property goes through the entity host
+            // Forward the entity's PropertyChanged event to the host
             base.OnPropertyChanged(propertyName);
-            global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (host != null)
+            if (this.__host != null)
             {
-                host.RaisePropertyChanged(propertyName);
+                this.__host.RaisePropertyChanged(propertyName);
             }
         }
         internal class Metadata {

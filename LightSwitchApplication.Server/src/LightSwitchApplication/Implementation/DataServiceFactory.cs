@@ -23,7 +23,7 @@ namespace LightSwitchApplication.Implementation
         {
             if ((typeof(TDataService) == typeof(ApplicationData)))
             {
-                return new ApplicationDataServiceImplementation(((Microsoft.LightSwitch.IDataService)(((Microsoft.LightSwitch.IDataService)(((object)dataService))))));
+                return new ApplicationDataServiceImplementation(((Microsoft.LightSwitch.IDataService)(((object)dataService))));
             }
             return base.CreateDataServiceImplementation<TDataService>(dataService);
         }
