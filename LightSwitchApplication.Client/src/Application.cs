@@ -19,37 +19,37 @@ namespace LightSwitchApplication
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void РедакторГрупп_CanRun(ref bool result)
         {
-            result = this.User.HasPermission("LightSwitchApplication:РедактированиеОсновныхТаблиц");
+            result = this.User.HasPermission(Permissions.РедактированиеОсновныхТаблиц);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void РедакторДисциплин_CanRun(ref bool result)
         {
-            result = this.User.HasPermission("LightSwitchApplication:РедактированиеОсновныхТаблиц");
+            result = this.User.HasPermission(Permissions.РедактированиеОсновныхТаблиц);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void РедакторОценок_CanRun(ref bool result)
         {
-            result = this.User.HasPermission("LightSwitchApplication:РедактированиеОсновныхТаблиц");
+            result = this.User.HasPermission(Permissions.РедактированиеОсновныхТаблиц);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void РедакторПреподавателей_CanRun(ref bool result)
         {
-            result = this.User.HasPermission("LightSwitchApplication:РедактированиеОсновныхТаблиц");
+            result = this.User.HasPermission(Permissions.РедактированиеОсновныхТаблиц);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void РедакторСтудентов_CanRun(ref bool result)
         {
-            result = this.User.HasPermission("LightSwitchApplication:РедактированиеОсновныхТаблиц");
+            result = this.User.HasPermission(Permissions.РедактированиеОсновныхТаблиц);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void РедакторФакультетов_CanRun(ref bool result)
         {
-            result = this.User.HasPermission("LightSwitchApplication:РедактированиеОсновныхТаблиц");
+            result = this.User.HasPermission(Permissions.РедактированиеОсновныхТаблиц);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -4,8 +4,7 @@ namespace LightSwitchUtilities.Common {
     public class LightSwitchUtilitiesModule {
         
         /// <summary>
-        /// Same string as the ModuleDefinitionLoaderAttribute argument on the loader, so both
-        /// values must change together.
+        /// The module's name, which the loader's ModuleDefinitionLoaderAttribute gives.
         /// </summary>
         public const string Name = "LightSwitchUtilities";
         

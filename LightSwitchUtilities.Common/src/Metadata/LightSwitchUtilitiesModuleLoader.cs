@@ -11,7 +11,7 @@ namespace LightSwitchUtilities.Common.Metadata {
     
     [DebuggerNonUserCode()]
     [ExportAttribute(typeof(IModuleDefinitionLoader))]
-    [ModuleDefinitionLoaderAttribute("LightSwitchUtilities")]
+    [ModuleDefinitionLoaderAttribute(LightSwitchUtilitiesModule.Name)]
     public class LightSwitchUtilitiesModuleLoader : IModuleDefinitionLoader {
         
         private static string[] ModelFragments = new string[] {
