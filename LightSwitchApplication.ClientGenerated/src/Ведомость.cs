@@ -4,7 +4,8 @@ namespace LightSwitchApplication.Implementation
     #region Entities
     
     /// <summary>
-    /// No Outer Declarations Exist.
+    /// Client-side record for one grade sheet; it links to a group and a discipline by key and
+    /// reference.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCode()]	
@@ -303,7 +304,6 @@ namespace LightSwitchApplication.Implementation
 		}
 
 		/// <summary>
-		/// Notification method called before the change tracking events are raised. Property events are extended.
 		/// Every change notification is also forwarded to the host, so bindings on the host see the
 		/// same property names. Before Initialize the host is null and only the base event fires.
 		/// </summary>

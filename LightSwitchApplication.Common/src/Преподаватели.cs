@@ -783,7 +783,7 @@ namespace LightSwitchApplication
 
                 #endregion Entity Properties
 
-            } // Детали IImplementation
+            }
             
             #endregion IImplementation
         }

@@ -386,7 +386,7 @@ namespace LightSwitchApplication.Implementation {
         }
         
         /// <summary>
-        /// Gets the maximum number of entities available from the data source from the given EntitySetName
+        /// Gets which operations (read, insert, update, delete) the given EntitySetName allows
         /// </summary>
         [Invoke(HasSideEffects=false)]
         public int __GetEntitySetCanInformation(string entitySetName) {
