@@ -58,11 +58,11 @@ namespace University.Tests
         }
     }
 
-    public class ScreenTestsA : IClassFixture<SeededRows>
+    public class EditorAndDetailScreenTests : IClassFixture<SeededRows>
     {
         private readonly SeededRows seed;
 
-        public ScreenTestsA(SeededRows seed)
+        public EditorAndDetailScreenTests(SeededRows seed)
         {
             this.seed = seed;
         }

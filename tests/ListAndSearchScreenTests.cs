@@ -4,11 +4,11 @@ using static University.Tests.SeededRows;
 namespace University.Tests
 {
     /// <summary>The list, search, grade-entry and grade-sheet screens, on the rows SeededRows put in.</summary>
-    public class ScreenTestsB : IClassFixture<SeededRows>
+    public class ListAndSearchScreenTests : IClassFixture<SeededRows>
     {
         private readonly SeededRows seed;
 
-        public ScreenTestsB(SeededRows seed)
+        public ListAndSearchScreenTests(SeededRows seed)
         {
             this.seed = seed;
         }
