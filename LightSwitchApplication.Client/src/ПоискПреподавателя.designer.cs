@@ -91,9 +91,9 @@ namespace LightSwitchApplication
 
             private IDataServiceQueryable ПреподавателиQuery(System.String ФамилияПреподавателя)
             {
-                var queryExpression = DataServiceQueryable.Where(Screen.DataWorkspace.ApplicationData.Преподаватели, п => п.ФамилияПреподавателя.Contains(ФамилияПреподавателя));
-                queryExpression = DataServiceQueryable.Include(queryExpression, "ФакультетыItem");
-                return queryExpression;
+                var query = DataServiceQueryable.Where(Screen.DataWorkspace.ApplicationData.Преподаватели, п => п.ФамилияПреподавателя.Contains(ФамилияПреподавателя));
+                query = DataServiceQueryable.Include(query, "ФакультетыItem");
+                return query;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

@@ -4,7 +4,7 @@ namespace LightSwitchUtilities.Common {
     public class LightSwitchUtilitiesModule {
         
         /// <summary>
-        /// The module's name, which the loader's ModuleDefinitionLoaderAttribute gives.
+        /// The module's name; the loader's ModuleDefinitionLoaderAttribute names the module by it.
         /// </summary>
         public const string Name = "LightSwitchUtilities";
         
